@@ -21,7 +21,7 @@ namespace Models.NotificationService
 
         [Display(ResourceType = typeof(EmailEmployeesGroupRes), Name = "EmailLabel")]
         [Required(ErrorMessageResourceType = typeof(EmailEmployeesGroupRes), ErrorMessageResourceName = "EmailRequired")]
-            [EmailAddress(ErrorMessage = "EmailValidation")]
+            [EmailAddress(ErrorMessageResourceType = typeof(EmailEmployeesGroupRes), ErrorMessageResourceName = "EmailValidation")]
         public string EMail { get; set; }
 
         [Display(ResourceType = typeof(EmailEmployeesGroupRes), Name = "EmployeeTypeLabel")]
