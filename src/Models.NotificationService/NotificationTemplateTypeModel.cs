@@ -325,6 +325,10 @@ namespace Models.NotificationService
                     AcTimeOutTS = new TimeSpan(Convert.ToInt32(AcTimeOut.Split(':')[0]), Convert.ToInt32(AcTimeOut.Split(':')[1]), 0);
                 }
                 var workingHourTS = AcTimeOutTS - AcTimeInTS;
+                if (workingHourTS < TimeSpan.Zero)
+                {
+                    workingHourTS = workingHourTS.Add(TimeSpan.FromDays(1));
+                }
                 if (string.IsNullOrEmpty(AcTimeIn) || string.IsNullOrEmpty(AcTimeOut))
                 {
                     workingHourTS = new TimeSpan();
@@ -341,6 +345,10 @@ namespace Models.NotificationService
                     TimeOut2TS = new TimeSpan(Convert.ToInt32(TimeOut2.Split(':')[0]), Convert.ToInt32(TimeOut2.Split(':')[1]), 0);
                 }
                 var workingHour2TS = TimeOut2TS - TimeIn2TS;
+                if (workingHour2TS < TimeSpan.Zero)
+                {
+                    workingHour2TS = workingHour2TS.Add(TimeSpan.FromDays(1));
+                }
                 if (string.IsNullOrEmpty(TimeIn2) || string.IsNullOrEmpty(TimeOut2))
                 {
                     workingHour2TS = new TimeSpan();
@@ -370,6 +378,10 @@ namespace Models.NotificationService
                     AcTimeOutTS = new TimeSpan(Convert.ToInt32(AcTimeOut.Split(':')[0]), Convert.ToInt32(AcTimeOut.Split(':')[1]), 0);
                 }
                 var workingHourTS = AcTimeOutTS - AcTimeInTS;
+                if (workingHourTS < TimeSpan.Zero)
+                {
+                    workingHourTS = workingHourTS.Add(TimeSpan.FromDays(1));
+                }
                 if (string.IsNullOrEmpty(AcTimeIn) || string.IsNullOrEmpty(AcTimeOut))
                 {
                     workingHourTS = new TimeSpan();
@@ -386,6 +398,10 @@ namespace Models.NotificationService
                     TimeOut2TS = new TimeSpan(Convert.ToInt32(TimeOut2.Split(':')[0]), Convert.ToInt32(TimeOut2.Split(':')[1]), 0);
                 }
                 var workingHour2TS = TimeOut2TS - TimeIn2TS;
+                if (workingHour2TS < TimeSpan.Zero)
+                {
+                    workingHour2TS = workingHour2TS.Add(TimeSpan.FromDays(1));
+                }
                 if (string.IsNullOrEmpty(TimeIn2) || string.IsNullOrEmpty(TimeOut2))
                 {
                     workingHour2TS = new TimeSpan();

@@ -7,7 +7,7 @@ namespace Models.NotificationService.Tests
     public class TimeAttendanceModelTests
     {
         [Fact]
-        public void WorkingHoursSumBothPeriodsAndSkipMissingOrReversedPunches()
+        public void WorkingHoursSumBothPeriodsSkipMissingPunchesAndCrossMidnight()
         {
             var day = new TimeAttendanceModel { AcTimeIn = "08:00", AcTimeOut = "12:30", TimeIn2 = "13:00", TimeOut2 = "17:15" };
             Assert.Equal("08:45", day.WorkingHour);
@@ -17,9 +17,9 @@ namespace Models.NotificationService.Tests
             Assert.Equal("04:15", day.WorkingHour);
             Assert.Equal(4.25m, day.dWorkingHour);
 
-            var reversed = new TimeAttendanceModel { AcTimeIn = "17:00", AcTimeOut = "08:00" };
-            Assert.Equal(string.Empty, reversed.WorkingHour);
-            Assert.Equal(0m, reversed.dWorkingHour);
+            var overnight = new TimeAttendanceModel { AcTimeIn = "22:00", AcTimeOut = "02:30", TimeIn2 = "23:30", TimeOut2 = "01:00" };
+            Assert.Equal("06:00", overnight.WorkingHour);
+            Assert.Equal(6m, overnight.dWorkingHour);
         }
 
         [Fact]
