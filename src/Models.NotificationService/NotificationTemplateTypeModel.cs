@@ -482,21 +482,21 @@ namespace Models.NotificationService
 
         public Double? ShortH
         {
-            get { return Convert.ToDouble(Convert.ToDouble((ShortMinutes ?? 0)) / 60); }
+            get { return (ShortMinutes ?? 0) / 60; }
         }
 
         public double? ComeLateH
         {
             get
             {
-                return Convert.ToDouble(Convert.ToDouble((ComeLateMinutes ?? 0)) / 60);
+                return Convert.ToDouble(ComeLateMinutes ?? 0) / 60;
             }
         }
         public String ShortHStr
         {
             get
             {
-                double x = Convert.ToDouble(Convert.ToDouble((ShortMinutes ?? 0)) / 60);
+                double x = (ShortMinutes ?? 0) / 60;
                 //Set a timespan value
                 if (x > 0)
                 {
@@ -516,7 +516,7 @@ namespace Models.NotificationService
         {
             get
             {
-                double x = Convert.ToDouble(Convert.ToDouble((ComeLateMinutes ?? 0)) / 60);
+                double x = Convert.ToDouble(ComeLateMinutes ?? 0) / 60;
                 //Set a timespan value
                 if (x > 0)
                 {
