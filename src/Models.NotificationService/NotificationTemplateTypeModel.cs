@@ -367,48 +367,7 @@ namespace Models.NotificationService
         {
             get
             {
-                var AcTimeInTS = new TimeSpan();
-                var AcTimeOutTS = new TimeSpan();
-                if (!(string.IsNullOrEmpty(AcTimeIn)))
-                {
-                    AcTimeInTS = new TimeSpan(Convert.ToInt32(AcTimeIn.Split(':')[0]), Convert.ToInt32(AcTimeIn.Split(':')[1]), 0);
-                }
-                if (!(string.IsNullOrEmpty(AcTimeOut)))
-                {
-                    AcTimeOutTS = new TimeSpan(Convert.ToInt32(AcTimeOut.Split(':')[0]), Convert.ToInt32(AcTimeOut.Split(':')[1]), 0);
-                }
-                var workingHourTS = AcTimeOutTS - AcTimeInTS;
-                if (workingHourTS < TimeSpan.Zero)
-                {
-                    workingHourTS = workingHourTS.Add(TimeSpan.FromDays(1));
-                }
-                if (string.IsNullOrEmpty(AcTimeIn) || string.IsNullOrEmpty(AcTimeOut))
-                {
-                    workingHourTS = new TimeSpan();
-                }
-
-                var TimeIn2TS = new TimeSpan();
-                var TimeOut2TS = new TimeSpan();
-                if (!(string.IsNullOrEmpty(TimeIn2)))
-                {
-                    TimeIn2TS = new TimeSpan(Convert.ToInt32(TimeIn2.Split(':')[0]), Convert.ToInt32(TimeIn2.Split(':')[1]), 0);
-                }
-                if (!(string.IsNullOrEmpty(TimeOut2)))
-                {
-                    TimeOut2TS = new TimeSpan(Convert.ToInt32(TimeOut2.Split(':')[0]), Convert.ToInt32(TimeOut2.Split(':')[1]), 0);
-                }
-                var workingHour2TS = TimeOut2TS - TimeIn2TS;
-                if (workingHour2TS < TimeSpan.Zero)
-                {
-                    workingHour2TS = workingHour2TS.Add(TimeSpan.FromDays(1));
-                }
-                if (string.IsNullOrEmpty(TimeIn2) || string.IsNullOrEmpty(TimeOut2))
-                {
-                    workingHour2TS = new TimeSpan();
-                }
-
-                var resultTime = (workingHourTS + workingHour2TS).ToString();
-                resultTime = resultTime.Contains("-") ? String.Empty : resultTime.Substring(0, 5);
+                var resultTime = WorkingHour;
 
                 if (!string.IsNullOrEmpty(resultTime))
                     return Convert.ToDecimal(TimeSpan.Parse(resultTime).TotalHours);
